@@ -54,6 +54,14 @@ namespace _6.Тест.настройка_git
             attemt3 = new Label();
             checkBtn4 = new Button();
             closeBtn = new Button();
+            panel1 = new Panel();
+            panel2 = new Panel();
+            panel3 = new Panel();
+            panel4 = new Panel();
+            panel1.SuspendLayout();
+            panel2.SuspendLayout();
+            panel3.SuspendLayout();
+            panel4.SuspendLayout();
             SuspendLayout();
             // 
             // checkBtn1
@@ -83,7 +91,7 @@ namespace _6.Тест.настройка_git
             // 
             correct_1_radio.AutoSize = true;
             correct_1_radio.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            correct_1_radio.Location = new Point(52, 68);
+            correct_1_radio.Location = new Point(0, 0);
             correct_1_radio.Name = "correct_1_radio";
             correct_1_radio.Size = new Size(386, 25);
             correct_1_radio.TabIndex = 2;
@@ -95,7 +103,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton2.AutoSize = true;
             radioButton2.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton2.Location = new Point(52, 104);
+            radioButton2.Location = new Point(0, 36);
             radioButton2.Name = "radioButton2";
             radioButton2.Size = new Size(71, 25);
             radioButton2.TabIndex = 3;
@@ -107,7 +115,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton3.AutoSize = true;
             radioButton3.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton3.Location = new Point(52, 140);
+            radioButton3.Location = new Point(0, 72);
             radioButton3.Name = "radioButton3";
             radioButton3.Size = new Size(176, 25);
             radioButton3.TabIndex = 4;
@@ -119,7 +127,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton4.AutoSize = true;
             radioButton4.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton4.Location = new Point(52, 176);
+            radioButton4.Location = new Point(0, 108);
             radioButton4.Name = "radioButton4";
             radioButton4.Size = new Size(215, 25);
             radioButton4.TabIndex = 5;
@@ -131,7 +139,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton5.AutoSize = true;
             radioButton5.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton5.Location = new Point(52, 297);
+            radioButton5.Location = new Point(0, 0);
             radioButton5.Name = "radioButton5";
             radioButton5.Size = new Size(293, 25);
             radioButton5.TabIndex = 6;
@@ -143,7 +151,7 @@ namespace _6.Тест.настройка_git
             // 
             correct_2_radio.AutoSize = true;
             correct_2_radio.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            correct_2_radio.Location = new Point(52, 333);
+            correct_2_radio.Location = new Point(0, 36);
             correct_2_radio.Name = "correct_2_radio";
             correct_2_radio.Size = new Size(700, 25);
             correct_2_radio.TabIndex = 7;
@@ -155,7 +163,7 @@ namespace _6.Тест.настройка_git
             // 
             correct_3_radio.AutoSize = true;
             correct_3_radio.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            correct_3_radio.Location = new Point(52, 456);
+            correct_3_radio.Location = new Point(0, 0);
             correct_3_radio.Name = "correct_3_radio";
             correct_3_radio.Size = new Size(180, 25);
             correct_3_radio.TabIndex = 8;
@@ -167,7 +175,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton8.AutoSize = true;
             radioButton8.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton8.Location = new Point(52, 487);
+            radioButton8.Location = new Point(0, 31);
             radioButton8.Name = "radioButton8";
             radioButton8.Size = new Size(207, 25);
             radioButton8.TabIndex = 9;
@@ -179,7 +187,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton9.AutoSize = true;
             radioButton9.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton9.Location = new Point(52, 608);
+            radioButton9.Location = new Point(0, 0);
             radioButton9.Name = "radioButton9";
             radioButton9.Size = new Size(98, 25);
             radioButton9.TabIndex = 10;
@@ -191,7 +199,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton10.AutoSize = true;
             radioButton10.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton10.Location = new Point(52, 639);
+            radioButton10.Location = new Point(0, 31);
             radioButton10.Name = "radioButton10";
             radioButton10.Size = new Size(92, 25);
             radioButton10.TabIndex = 11;
@@ -203,7 +211,7 @@ namespace _6.Тест.настройка_git
             // 
             correct_4_radio.AutoSize = true;
             correct_4_radio.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            correct_4_radio.Location = new Point(52, 670);
+            correct_4_radio.Location = new Point(0, 62);
             correct_4_radio.Name = "correct_4_radio";
             correct_4_radio.Size = new Size(92, 25);
             correct_4_radio.TabIndex = 12;
@@ -261,7 +269,7 @@ namespace _6.Тест.настройка_git
             // 
             radioButton1.AutoSize = true;
             radioButton1.Font = new Font("Palatino Linotype", 11.25F, FontStyle.Bold, GraphicsUnit.Point, 204);
-            radioButton1.Location = new Point(52, 701);
+            radioButton1.Location = new Point(0, 93);
             radioButton1.Name = "radioButton1";
             radioButton1.Size = new Size(104, 25);
             radioButton1.TabIndex = 17;
@@ -316,6 +324,46 @@ namespace _6.Тест.настройка_git
             closeBtn.UseVisualStyleBackColor = false;
             closeBtn.Click += closeBtn_Click;
             // 
+            // panel1
+            // 
+            panel1.Controls.Add(radioButton4);
+            panel1.Controls.Add(radioButton3);
+            panel1.Controls.Add(radioButton2);
+            panel1.Controls.Add(correct_1_radio);
+            panel1.Location = new Point(52, 68);
+            panel1.Name = "panel1";
+            panel1.Size = new Size(700, 133);
+            panel1.TabIndex = 2;
+            // 
+            // panel2
+            // 
+            panel2.Controls.Add(correct_2_radio);
+            panel2.Controls.Add(radioButton5);
+            panel2.Location = new Point(52, 297);
+            panel2.Name = "panel2";
+            panel2.Size = new Size(700, 61);
+            panel2.TabIndex = 6;
+            // 
+            // panel3
+            // 
+            panel3.Controls.Add(radioButton8);
+            panel3.Controls.Add(correct_3_radio);
+            panel3.Location = new Point(52, 456);
+            panel3.Name = "panel3";
+            panel3.Size = new Size(700, 56);
+            panel3.TabIndex = 8;
+            // 
+            // panel4
+            // 
+            panel4.Controls.Add(radioButton1);
+            panel4.Controls.Add(correct_4_radio);
+            panel4.Controls.Add(radioButton10);
+            panel4.Controls.Add(radioButton9);
+            panel4.Location = new Point(52, 608);
+            panel4.Name = "panel4";
+            panel4.Size = new Size(700, 118);
+            panel4.TabIndex = 10;
+            // 
             // Form1
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
@@ -326,22 +374,14 @@ namespace _6.Тест.настройка_git
             Controls.Add(checkBtn4);
             Controls.Add(attemt3);
             Controls.Add(label4);
-            Controls.Add(radioButton1);
             Controls.Add(checkBtn3);
             Controls.Add(label3);
             Controls.Add(checkBtn2);
             Controls.Add(label2);
-            Controls.Add(correct_4_radio);
-            Controls.Add(radioButton10);
-            Controls.Add(radioButton9);
-            Controls.Add(radioButton8);
-            Controls.Add(correct_3_radio);
-            Controls.Add(correct_2_radio);
-            Controls.Add(radioButton5);
-            Controls.Add(radioButton4);
-            Controls.Add(radioButton3);
-            Controls.Add(radioButton2);
-            Controls.Add(correct_1_radio);
+            Controls.Add(panel4);
+            Controls.Add(panel3);
+            Controls.Add(panel2);
+            Controls.Add(panel1);
             Controls.Add(label1);
             Controls.Add(checkBtn1);
             FormBorderStyle = FormBorderStyle.None;
@@ -349,6 +389,14 @@ namespace _6.Тест.настройка_git
             Name = "Form1";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Form1";
+            panel1.ResumeLayout(false);
+            panel1.PerformLayout();
+            panel2.ResumeLayout(false);
+            panel2.PerformLayout();
+            panel3.ResumeLayout(false);
+            panel3.PerformLayout();
+            panel4.ResumeLayout(false);
+            panel4.PerformLayout();
             ResumeLayout(false);
             PerformLayout();
         }
@@ -377,5 +425,9 @@ namespace _6.Тест.настройка_git
         private Label attemt3;
         private Button checkBtn4;
         private Button closeBtn;
+        private Panel panel1;
+        private Panel panel2;
+        private Panel panel3;
+        private Panel panel4;
     }
 }

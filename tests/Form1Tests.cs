@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -15,9 +16,14 @@ namespace _6.Тест.настройка_git.Tests
             return form;
         }
 
+        static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
         static void Check(Form form, string option, string checkButton)
         {
-            if (option != null) ((RadioButton)form.Controls[option]).Checked = true;
+            if (option != null) ((RadioButton)Find(form, option)).Checked = true;
             ((Button)form.Controls[checkButton]).PerformClick();
         }
 
@@ -53,11 +59,23 @@ namespace _6.Тест.настройка_git.Tests
             using (Form1 form = ShowQuiz())
             {
                 Check(form, right, checkButton);
-                Assert.Equal(Color.Green, form.Controls[right].ForeColor);
+                Assert.Equal(Color.Green, Find(form, right).ForeColor);
 
                 Check(form, wrong, checkButton);
-                Assert.Equal(Color.Red, form.Controls[wrong].ForeColor);
-                Assert.Equal(Color.Black, form.Controls[right].ForeColor);
+                Assert.Equal(Color.Red, Find(form, wrong).ForeColor);
+                Assert.Equal(Color.Black, Find(form, right).ForeColor);
+            }
+        }
+
+        [Fact]
+        public void EachQuestionKeepsItsOwnAnswer()
+        {
+            using (Form1 form = ShowQuiz())
+            {
+                string[] answers = { "correct_1_radio", "radioButton5", "radioButton8", "correct_4_radio" };
+                foreach (string answer in answers) ((RadioButton)Find(form, answer)).Checked = true;
+
+                Assert.All(answers, answer => Assert.True(((RadioButton)Find(form, answer)).Checked));
             }
         }
 
@@ -74,17 +92,22 @@ namespace _6.Тест.настройка_git.Tests
             }
         }
 
+        static IEnumerable<Color> Colours(Form form)
+        {
+            return form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<RadioButton>()).Select(r => r.ForeColor);
+        }
+
         [Fact]
         public void CheckWithNothingSelectedChangesNoColour()
         {
             using (Form1 form = ShowQuiz())
             {
-                Color[] before = form.Controls.OfType<RadioButton>().Select(r => r.ForeColor).ToArray();
+                Color[] before = Colours(form).ToArray();
 
                 foreach (string checkButton in new[] { "checkBtn1", "checkBtn2", "checkBtn3", "checkBtn4" })
                     Check(form, null, checkButton);
 
-                Assert.Equal(before, form.Controls.OfType<RadioButton>().Select(r => r.ForeColor));
+                Assert.Equal(before, Colours(form));
             }
         }
 
