@@ -25,9 +25,7 @@ namespace _6.Тест.настройка_git
 
             // Each check button re-tests all four flags, so the quiz finishes from whichever
             // question is confirmed last.
-            bool CheckPassed = Check_Passed();
-
-            if (CheckPassed)
+            if (Check_Passed())
             {
 
                 // Both Yes and No close the form. Because this is the form passed to
@@ -43,9 +41,7 @@ namespace _6.Тест.настройка_git
             if (correct_2_radio.Checked) { b2 = true; radioButton5.ForeColor = Color.Black; correct_2_radio.ForeColor = Color.Green; }
             else if (radioButton5.Checked) { b2 = false; radioButton5.ForeColor = Color.Red; correct_2_radio.ForeColor = Color.Black; }
 
-            bool CheckPassed = Check_Passed();
-
-            if (CheckPassed)
+            if (Check_Passed())
             {
 
                 DialogResult result = MessageBox.Show("You Pass that Part of the Test\n Press 'Yes' to Exit\n or 'No' to left the Test", "Passed!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -62,9 +58,7 @@ namespace _6.Тест.настройка_git
             if (correct_3_radio.Checked) { b3 = true;  radioButton8.ForeColor = Color.Black; correct_3_radio.ForeColor = Color.Green; attemt3.Visible = true; }
             else if (radioButton8.Checked) { b3 = false; radioButton8.ForeColor = Color.Red; correct_3_radio.ForeColor = Color.Black; attemt3.Visible = false; }
 
-            bool CheckPassed = Check_Passed();
-
-            if (CheckPassed)
+            if (Check_Passed())
             {
 
                 DialogResult result = MessageBox.Show("You Pass that Part of the Test\n Press 'Yes' to Exit\n or 'No' to left the Test", "Passed!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -82,9 +76,7 @@ namespace _6.Тест.настройка_git
             else if (radioButton10.Checked) { b4 = false; radioButton10.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
             else if (radioButton1.Checked) { b4 = false; radioButton1.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
 
-            bool CheckPassed = Check_Passed();
-
-            if (CheckPassed)
+            if (Check_Passed())
             {
 
                 DialogResult result = MessageBox.Show("You Pass that Part of the Test\n Press 'Yes' to Exit\n or 'No' to left the Test", "Passed!", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
