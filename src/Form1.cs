@@ -34,7 +34,6 @@ namespace _6.Тест.настройка_git
                 if (result == DialogResult.Yes) Close();
                 else if (result == DialogResult.No) Close();
             }
-            else { }
         }
         private void checkBtn2_Click(object sender, EventArgs e)
         {
@@ -48,7 +47,6 @@ namespace _6.Тест.настройка_git
                 if (result == DialogResult.Yes) Close();
                 else if (result == DialogResult.No) Close();
             }
-            else { }
         }
 
         private void checkBtn3_Click(object sender, EventArgs e)
@@ -65,7 +63,6 @@ namespace _6.Тест.настройка_git
                 if (result == DialogResult.Yes) Close();
                 else if (result == DialogResult.No) Close();
             }
-            else { }
 
         }
 
@@ -83,7 +80,6 @@ namespace _6.Тест.настройка_git
                 if (result == DialogResult.Yes) Close();
                 else if (result == DialogResult.No) Close();
             }
-            else { }
         }
 
         private void closeBtn_Click(object sender, EventArgs e)
