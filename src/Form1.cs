@@ -11,17 +11,17 @@ namespace _6.Тест.настройка_git
             InitializeComponent();
             // The explanation label stays hidden until question 3 is checked as correct. Every
             // question starts as unanswered.
-            attemt3.Visible = b1=b2=b3=b4 = false;
+            attemt3.Visible = passed1=passed2=passed3=passed4 = false;
         }
 
         private void checkBtn1_Click(object sender, EventArgs e)
         {
-            // If no option is selected, no branch runs and b1 keeps its previous value and
+            // If no option is selected, no branch runs and passed1 keeps its previous value and
             // colours.
-            if (correct_1_radio.Checked) { correct_1_radio.ForeColor = Color.Green; b1 = true; radioButton2.ForeColor = radioButton3.ForeColor = radioButton4.ForeColor = Color.Black; }
-            else if (radioButton2.Checked) { b1 = false; radioButton2.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
-            else if (radioButton3.Checked) { b1 = false; radioButton3.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
-            else if (radioButton4.Checked) { b1 = false; radioButton4.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
+            if (correct_1_radio.Checked) { correct_1_radio.ForeColor = Color.Green; passed1 = true; radioButton2.ForeColor = radioButton3.ForeColor = radioButton4.ForeColor = Color.Black; }
+            else if (radioButton2.Checked) { passed1 = false; radioButton2.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
+            else if (radioButton3.Checked) { passed1 = false; radioButton3.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
+            else if (radioButton4.Checked) { passed1 = false; radioButton4.ForeColor = Color.Red; correct_1_radio.ForeColor = Color.Black; }
 
             // Each check button re-tests all four flags, so the quiz finishes from whichever
             // question is confirmed last.
@@ -37,8 +37,8 @@ namespace _6.Тест.настройка_git
         }
         private void checkBtn2_Click(object sender, EventArgs e)
         {
-            if (correct_2_radio.Checked) { b2 = true; radioButton5.ForeColor = Color.Black; correct_2_radio.ForeColor = Color.Green; }
-            else if (radioButton5.Checked) { b2 = false; radioButton5.ForeColor = Color.Red; correct_2_radio.ForeColor = Color.Black; }
+            if (correct_2_radio.Checked) { passed2 = true; radioButton5.ForeColor = Color.Black; correct_2_radio.ForeColor = Color.Green; }
+            else if (radioButton5.Checked) { passed2 = false; radioButton5.ForeColor = Color.Red; correct_2_radio.ForeColor = Color.Black; }
 
             if (Check_Passed())
             {
@@ -53,8 +53,8 @@ namespace _6.Тест.настройка_git
         {
             // The explanation under question 3 is visible only while the last check of that
             // question found the correct option.
-            if (correct_3_radio.Checked) { b3 = true;  radioButton8.ForeColor = Color.Black; correct_3_radio.ForeColor = Color.Green; attemt3.Visible = true; }
-            else if (radioButton8.Checked) { b3 = false; radioButton8.ForeColor = Color.Red; correct_3_radio.ForeColor = Color.Black; attemt3.Visible = false; }
+            if (correct_3_radio.Checked) { passed3 = true;  radioButton8.ForeColor = Color.Black; correct_3_radio.ForeColor = Color.Green; attemt3.Visible = true; }
+            else if (radioButton8.Checked) { passed3 = false; radioButton8.ForeColor = Color.Red; correct_3_radio.ForeColor = Color.Black; attemt3.Visible = false; }
 
             if (Check_Passed())
             {
@@ -68,10 +68,10 @@ namespace _6.Тест.настройка_git
 
         private void checkBtn4_Click(object sender, EventArgs e)
         {
-            if (correct_4_radio.Checked) { b4 = true; correct_4_radio.ForeColor = Color.Green; radioButton9.ForeColor = radioButton10.ForeColor = radioButton1.ForeColor =  Color.Black; }
-            else if (radioButton9.Checked) { b4 = false; radioButton9.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
-            else if (radioButton10.Checked) { b4 = false; radioButton10.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
-            else if (radioButton1.Checked) { b4 = false; radioButton1.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
+            if (correct_4_radio.Checked) { passed4 = true; correct_4_radio.ForeColor = Color.Green; radioButton9.ForeColor = radioButton10.ForeColor = radioButton1.ForeColor =  Color.Black; }
+            else if (radioButton9.Checked) { passed4 = false; radioButton9.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
+            else if (radioButton10.Checked) { passed4 = false; radioButton10.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
+            else if (radioButton1.Checked) { passed4 = false; radioButton1.ForeColor = Color.Red; correct_4_radio.ForeColor = Color.Black; }
 
             if (Check_Passed())
             {
@@ -93,14 +93,14 @@ namespace _6.Тест.настройка_git
         /// These flags are set only by the check handlers. A question stays counted as passed until
         /// its own button is pressed again with a wrong option selected.
         /// </summary>
-        bool b1, b2, b3, b4;
+        bool passed1, passed2, passed3, passed4;
 
         /// <summary>
         /// Returns true only when all four questions have been checked as correct.
         /// </summary>
         bool Check_Passed()
         {
-            if (b1 && b2 && b3 && b4) return true;
+            if (passed1 && passed2 && passed3 && passed4) return true;
             else return false;
         }
     }
